@@ -1,20 +1,20 @@
+using System;
+using System.IO;
 using System.Reflection;
 using UnityEngine;
 using UnityEngine.UI;
-using UnityEngine.SceneManagement;
 using Xunit;
 
 public class gameTests{
     scoreManager score = new scoreManager{ clicksText = new Text(), pointsText = new Text(), copperButton = new GameObject(), platnumButton = new GameObject(), titaniumButton = new GameObject() };
 
     [Fact]
-    public void everySecondPlainClickScoresAPoint(){
-        score.plusOne();
-        score.plusOne();
-        score.plusOne();
-        typeof(scoreManager).GetMethod("Update", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(score, null);
-        Assert.Equal("Clicks: 3", score.clicksText.text);
-        Assert.Equal("Points: 1", score.pointsText.text);
+    public void playerStartsTheGameClicksAndQuits(){
+        StringWriter output = new StringWriter();
+        Console.SetIn(new StringReader("plusOne\nplayGame\nplusOne\n\nplusOne\nplusOne\nexitGame\nplusOne\n"));
+        Console.SetOut(output);
+        typeof(mainMenu).Assembly.EntryPoint.Invoke(null, new object[]{ new string[0] });
+        Assert.EndsWith("Clicks: 3 Points: 1", output.ToString().Trim());
     }
 
     [Theory]
@@ -36,14 +36,5 @@ public class gameTests{
         buy.Invoke(score, null);
         score.plusOne();
         Assert.Equal(cost + earns, score.points);
-    }
-
-    [Fact]
-    public void playGameLoadsTheNextSceneAndExitGameQuits(){
-        SceneManager.LoadScene(0);
-        new mainMenu().playGame();
-        Assert.Equal(1, SceneManager.GetActiveScene().buildIndex);
-        new exit().exitGame();
-        Assert.True(Application.quit);
     }
 }

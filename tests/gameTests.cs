@@ -2,11 +2,10 @@ using System;
 using System.IO;
 using System.Reflection;
 using UnityEngine;
-using UnityEngine.UI;
 using Xunit;
 
 public class gameTests{
-    scoreManager score = new scoreManager{ clicksText = new Text(), pointsText = new Text(), copperButton = new GameObject(), platnumButton = new GameObject(), titaniumButton = new GameObject() };
+    scoreManager score = new scoreManager{ copperButton = new GameObject(), platnumButton = new GameObject(), titaniumButton = new GameObject() };
 
     [Fact]
     public void playerStartsTheGameClicksAndQuits(){

@@ -10,6 +10,8 @@ object[][] scenes = { new object[]{ new mainMenu(), new exit() }, new object[]{ 
 Console.WriteLine("Buttons: playGame exitGame plusOne copperUpgrade platnumUpgrade titaniumUpgrade");
 string line;
 while (Application.quit == false && (line = Console.ReadLine()) != null){
+    GameObject button = typeof(scoreManager).GetField(line.Replace("Upgrade", "Button"))?.GetValue(score) as GameObject;
+    if (button?.activeSelf == false) line = "";
     foreach (object component in scenes[SceneManager.GetActiveScene().buildIndex]){
         component.GetType().GetMethod(line, BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly)?.Invoke(component, null);
     }

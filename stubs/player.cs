@@ -11,9 +11,10 @@ Console.WriteLine("Buttons: playGame exitGame plusOne copperUpgrade platnumUpgra
 string line;
 while (Application.quit == false && (line = Console.ReadLine()) != null){
     GameObject button = typeof(scoreManager).GetField(line.Replace("Upgrade", "Button"))?.GetValue(score) as GameObject;
-    if (button?.activeSelf == false) line = "";
-    foreach (object component in scenes[SceneManager.GetActiveScene().buildIndex]){
-        component.GetType().GetMethod(line, BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly)?.Invoke(component, null);
+    if (button == null || button.activeSelf){
+        foreach (object component in scenes[SceneManager.GetActiveScene().buildIndex]){
+            component.GetType().GetMethod(line, BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly)?.Invoke(component, null);
+        }
     }
     if (SceneManager.GetActiveScene().buildIndex == 1){
         typeof(scoreManager).GetMethod("Update", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(score, null);

@@ -10,7 +10,7 @@ public class gameTests{
     [Fact]
     public void playerStartsTheGameClicksAndQuits(){
         StringWriter output = new StringWriter();
-        Console.SetIn(new StringReader("plusOne\nplayGame\nplusOne\n\nplusOne\nplusOne\nexitGame\nplusOne\n"));
+        Console.SetIn(new StringReader("playGame\nplusOne\nplusOne\nplusOne\nexitGame\nplusOne\n"));
         Console.SetOut(output);
         typeof(mainMenu).Assembly.EntryPoint.Invoke(null, new object[]{ new string[0] });
         Assert.EndsWith("Clicks: 3 Points: 1", output.ToString().Trim());
